@@ -446,6 +446,66 @@ namespace Wrench_MessageBank
                                     sText = CPackage.GetMessage(iCounter);
                                     break;
                                 }
+                            case CEnumerator.Modules.CChecklist:
+                                {
+
+                                    sText = CChecklist.GetMessage(iCounter);
+                                    break;
+                                }
+                            case CEnumerator.Modules.CCost:
+                                {
+
+                                    sText = CCost.GetMessage(iCounter);
+                                    break;
+                                }
+                            case CEnumerator.Modules.CDefectManagement:
+                                {
+
+                                    sText = CDefectManagement.GetMessage(iCounter);
+                                    break;
+                                }
+                            case CEnumerator.Modules.CMeeting:
+                                {
+
+                                    sText = CMeeting.GetMessage(iCounter);
+                                    break;
+                                }
+                            case CEnumerator.Modules.CNotifications:
+                                {
+
+                                    sText = CNotifications.GetMessage(iCounter);
+                                    break;
+                                }
+                            case CEnumerator.Modules.CRiskManagement:
+                                {
+
+                                    sText = CRiskManagement.GetMessage(iCounter);
+                                    break;
+                                }
+                            case CEnumerator.Modules.CShortMessage:
+                                {
+
+                                    sText = CShortMessage.GetMessage(iCounter);
+                                    break;
+                                }
+                            case CEnumerator.Modules.CTender:
+                                {
+
+                                    sText = CTender.GetMessage(iCounter);
+                                    break;
+                                }
+                            case CEnumerator.Modules.CVendorManagement:
+                                {
+
+                                    sText = CVendorManagement.GetMessage(iCounter);
+                                    break;
+                                }
+                            case CEnumerator.Modules.CPersonalFolder:
+                                {
+
+                                    sText = CPersonalFolder.GetMessage(iCounter);
+                                    break;
+                                }
                         }
                         #endregion
                         // Undefined ids are skipped. This relies on each module's default text

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
+using System.IO;
+using System.Linq;
 using System.Threading;
 using Wrench_MessageBank;
 using Wrench_Shared;
@@ -68,6 +70,42 @@ namespace Wrench_MessageBank.Tests
             Assert.Equal("Unexpected error (disk full)", CMsgManager.GetMessage(CEnumerator.Modules.CDocument, 1, new List<string> { "Unexpected error (disk full)" }).Text);
             Assert.Equal("Server is busy. Please try again.", CMsgManager.GetMessage(CEnumerator.Modules.CDocument, 1, new List<string> { "Server is busy. Please try again." }).Text);
             Assert.Equal("Unexpected error. \r\n (disk full)", CMsgManager.GetMessage(CEnumerator.Modules.CDocument, 1, new List<string> { "disk full" }).Text);
+        }
+    
+        [Fact]
+        public void ModulesOnceUnlistedAreListedAndGiven()
+        {
+            DataRowCollection drMessages = CMsgManager.GetMessages(CEnumerator.Modules.CNotifications).Tables[0].Rows;
+            Assert.Equal(Enumerable.Range(1, 9), drMessages.Cast<DataRow>().Select(drMessage => (int)drMessage["MSG_ID"]));
+            Assert.Equal("The given sub type is not valid.", drMessages[8]["MESSAGE"]);
+
+            CMessage oMessage = CMsgManager.GetMessage(CEnumerator.Modules.CPersonalFolder, 4);
+            Assert.Equal("Folder name cannot be empty.", oMessage.Text);
+            Assert.Equal(320004, oMessage.Code);
+        }
+
+        [Fact]
+        public void OverrideFileGivesCustomMessage()
+        {
+            string sFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CUSTOM_MSG");
+            string sFile = Path.Combine(sFolder, "MODULE_15.xml");
+            Directory.CreateDirectory(sFolder);
+            File.WriteAllText(sFile, "<CUSTOM_MESSAGES><MESSAGES><MODULE_ID>15</MODULE_ID><MSG_ID>2</MSG_ID>"
+                + "<CUSTOM_MSG>Check the mail settings.</CUSTOM_MSG></MESSAGES></CUSTOM_MESSAGES>");
+            try
+            {
+                Assert.Equal("Check the mail settings.", CMsgManager.GetMessage(CEnumerator.Modules.CMail, 2, new List<string> { "x" }).Text);
+                Assert.Equal("Program error. Invalid parameters.", CMsgManager.GetMessage(CEnumerator.Modules.CMail, 2, null, 0).Text);
+                Assert.StartsWith("Mail sending failed.", CMsgManager.GetMessage(CEnumerator.Modules.CMail, 3).Text);
+
+                DataRowCollection drMessages = CMsgManager.GetMessages(CEnumerator.Modules.CMail).Tables[0].Rows;
+                Assert.Equal("Check the mail settings.", drMessages[1]["CUSTOM_MSG"]);
+                Assert.Equal(DBNull.Value, drMessages[2]["CUSTOM_MSG"]);
+            }
+            finally
+            {
+                File.Delete(sFile);
+            }
         }
     }
 }

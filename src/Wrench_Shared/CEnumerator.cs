@@ -33,7 +33,17 @@ namespace Wrench_Shared
             CNumberGenerator = 19,
             CSubmittal = 20,
             CSearch = 21,
-            CPackage = 22
+            CPackage = 22,
+            CChecklist = 23,
+            CCost = 24,
+            CDefectManagement = 25,
+            CMeeting = 26,
+            CNotifications = 27,
+            CRiskManagement = 28,
+            CShortMessage = 29,
+            CTender = 30,
+            CVendorManagement = 31,
+            CPersonalFolder = 32
         }
 
         /// <summary>
