@@ -310,9 +310,8 @@ namespace Wrench_MessageBank
                     while (iCounter < 1000)
                     {
                         #region business rule layer messages
-                        // Modules without a case leave sText as it was: empty on the first pass,
-                        // then the last text read. An unlisted module therefore yields 999 rows of
-                        // empty text.
+                        // Every Modules member needs a case here: a member without one would leave
+                        // sText as it was, empty on every pass, and list 999 rows of empty text.
                         switch (eModule)
                         {
                             case CEnumerator.Modules.CAccessControl:
