@@ -71,7 +71,7 @@ namespace Wrench_MessageBank.Tests
             Assert.Equal("Server is busy. Please try again.", CMsgManager.GetMessage(CEnumerator.Modules.CDocument, 1, new List<string> { "Server is busy. Please try again." }).Text);
             Assert.Equal("Unexpected error. \r\n (disk full)", CMsgManager.GetMessage(CEnumerator.Modules.CDocument, 1, new List<string> { "disk full" }).Text);
         }
-    
+
         [Fact]
         public void ModulesOnceUnlistedAreListedAndGiven()
         {
