@@ -23,9 +23,10 @@ namespace Wrench_MessageBank
 
         #region Local variables
         /// <summary>
-        /// Shared static field that every call overwrites with a new ResourceManager, so it keeps
-        /// no state between lookups.
+        /// Static field that every call overwrites with a new ResourceManager, so it keeps no state
+        /// between lookups. Each thread has its own, so concurrent lookups never read another's.
         /// </summary>
+        [ThreadStatic]
         static ResourceManager oResourceManager;
         #endregion
 
