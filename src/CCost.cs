@@ -355,7 +355,7 @@ namespace Wrench_MessageBank
                 // Codes 104 to 106 repeat planned-date checks with their own numbers. Callers may
                 // use either number, so both are kept.
                 case 104:
-                    sMessage = "Planned finish date should be greater than or equal to planned finish date of the parent.";
+                    sMessage = "Planned finish date should be less than or equal to planned finish date of the parent.";
                     break;
                 case 105:
                     sMessage = "Planned start date should be greater than or equal to project start date.";

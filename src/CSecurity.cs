@@ -78,10 +78,9 @@ namespace Wrench_MessageBank
                 case 18:
                     StrMsg = "You do not have {0} permission in Masters.";
                     break;
-                // Both the permission and the level use {0}, so they always show the same value.
-                // {1} is the other argument, which means two arguments are still required.
+                // The permission, the level and the object name fill {0}, {1} and {2}.
                 case 19:
-                    StrMsg = "Program error;'{0}' permission for '{0}' level is not  defined for '{1}'.";
+                    StrMsg = "Program error;'{0}' permission for '{1}' level is not  defined for '{2}'.";
                     break;
                 // Code 20 needs a verb for {0} and an object name for {1}, so the text reads "...
                 // to delete the project" with those words filled in.

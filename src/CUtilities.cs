@@ -752,12 +752,9 @@ namespace Wrench_MessageBank
                     // server. Please contact Network / Database Administrators if the issue pesists
                     strMessage = "Database connection failed. Please contact Network/Database Administrators.";
                     break;
-                // The first marker is "(0)", which is literal text and not a placeholder. Only {1}
-                // is replaced, so formatting with two arguments leaves "(0)" unchanged and ignores
-                // the first argument.
                 case 179:
-                    //* Given Operation (0) is invalid for '{1}'.
-                    strMessage = "Given Operation (0) is invalid for '{1}'.";
+                    //* Given Operation {0} is invalid for '{1}'.
+                    strMessage = "Given Operation {0} is invalid for '{1}'.";
                     break;
                 case 180:
                     //* Given wrench property is invalid for the given criteria.
